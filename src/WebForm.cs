@@ -114,9 +114,7 @@ namespace Bakumium.WebFolder
                 e.SuppressKeyPress = false;
 
 
-                // Every space is removed, not just the ends, so "hello world" becomes "helloworld"
-                // before the dot test.
-                string q = searchBox.Text.Replace(" ", "").Trim();
+                string q = searchBox.Text.Trim();
 
                 try
                 {
