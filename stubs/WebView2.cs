@@ -42,7 +42,6 @@ namespace Microsoft.Web.WebView2.Core
         public void Navigate(string uri)
         {
             var address = new Uri(uri);
-            NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs(address.ToString()));
             history.RemoveRange(current + 1, history.Count - current - 1);
             history.Add(address);
             MoveTo(history.Count - 1);
@@ -51,13 +50,13 @@ namespace Microsoft.Web.WebView2.Core
         internal void GoBack()
         {
             if (current > 0)
-                MoveTo(current - 1, true);
+                MoveTo(current - 1);
         }
 
         internal void GoForward()
         {
             if (current < history.Count - 1)
-                MoveTo(current + 1, true);
+                MoveTo(current + 1);
         }
 
         internal void Reload()
@@ -66,10 +65,10 @@ namespace Microsoft.Web.WebView2.Core
                 NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs(Source));
         }
 
-        private void MoveTo(int index, bool starting = false)
+        /// <summary>Every navigation, back and forward: NavigationStarting, then the move, then SourceChanged.</summary>
+        private void MoveTo(int index)
         {
-            if (starting)
-                NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs(history[index].ToString()));
+            NavigationStarting?.Invoke(this, new CoreWebView2NavigationStartingEventArgs(history[index].ToString()));
             current = index;
             SourceChanged?.Invoke(this, new CoreWebView2SourceChangedEventArgs());
             view.Invalidate();
