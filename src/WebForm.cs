@@ -164,12 +164,12 @@ namespace Bakumium.WebFolder
         {
             Telerik.WinControls.ThemeResolutionService.ApplicationThemeName = "Windows11";
 
-            // ThemeClassName is given the current ApplicationThemeName on each button and on the
+            // ThemeName is given the current ApplicationThemeName on each button and on the
             // search panel after the global theme name is set.
-            backBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            forwardBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            refreshBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            searchContainer.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            backBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            forwardBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            refreshBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            searchContainer.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
 
             // topPnl is a plain WinForms Panel that Telerik themes do not style, so its colour is
             // set by hand to match the chosen theme.
@@ -180,10 +180,10 @@ namespace Bakumium.WebFolder
         private void qaranlıqModaKeçidEtToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Telerik.WinControls.ThemeResolutionService.ApplicationThemeName = "Windows11Dark";
-            backBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            forwardBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            refreshBtn.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
-            searchContainer.ThemeClassName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            backBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            forwardBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            refreshBtn.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
+            searchContainer.ThemeName = Telerik.WinControls.ThemeResolutionService.ApplicationThemeName;
 
             topPnl.BackColor = System.Drawing.Color.Black;
         }

@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WinForms, which cannot be had here: plain Windows Forms controls
 // under the Rad names the browser uses, and an application-wide theme name that colours them
-// dark or light.
+// dark or light, keyed by each control's ThemeClassName.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -35,6 +35,14 @@ namespace Telerik.WinControls
         {
             if (applicationThemeName == null || !(control is RadButton || control is RadPanel || control is RadTextBox))
                 return;
+            // A theme styles a control by its class name; under any other name it has no style.
+            string className = (control as RadButton)?.ThemeClassName ?? (control as RadPanel)?.ThemeClassName ?? control.GetType().FullName;
+            if (className != control.GetType().FullName)
+            {
+                control.ResetBackColor();
+                control.ResetForeColor();
+                return;
+            }
             bool dark = applicationThemeName.EndsWith("Dark");
             control.BackColor = dark ? Color.FromArgb(32, 32, 32) : Color.White;
             control.ForeColor = dark ? Color.White : Color.Black;
@@ -60,7 +68,17 @@ namespace Telerik.WinControls.UI
 
         public string ThemeName { get; set; }
 
-        public string ThemeClassName { get; set; }
+        private string themeClassName = typeof(RadButton).FullName;
+
+        public string ThemeClassName
+        {
+            get => themeClassName;
+            set
+            {
+                themeClassName = value;
+                ThemeResolutionService.Apply(this);
+            }
+        }
 
         public void BeginInit()
         {
@@ -78,7 +96,19 @@ namespace Telerik.WinControls.UI
             ThemeResolutionService.Apply(this);
         }
 
-        public string ThemeClassName { get; set; }
+        public string ThemeName { get; set; }
+
+        private string themeClassName = typeof(RadPanel).FullName;
+
+        public string ThemeClassName
+        {
+            get => themeClassName;
+            set
+            {
+                themeClassName = value;
+                ThemeResolutionService.Apply(this);
+            }
+        }
 
         public void BeginInit()
         {

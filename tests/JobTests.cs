@@ -145,6 +145,7 @@ namespace Bakumium.Tests
             Assert.Equal("Windows11Dark", ThemeResolutionService.ApplicationThemeName);
             Assert.Equal(Color.Black, topPanel.BackColor);
             Assert.True(backButton.BackColor.GetBrightness() < 0.5 && addressBar.ForeColor.GetBrightness() > 0.5);
+            Assert.True(backButton.ForeColor.GetBrightness() > 0.5);
             MenuItem("Açıq temaya keçid et").PerformClick();
             Assert.Equal("Windows11", ThemeResolutionService.ApplicationThemeName);
             Assert.Equal(Color.White, topPanel.BackColor);
