@@ -33,8 +33,8 @@ namespace Bakumium.WebFolder
             this.topPnl = new System.Windows.Forms.Panel();
             this.refreshBtn = new Telerik.WinControls.UI.RadButton();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.menyularToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yeniPəncərəToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.yeniPəncərəToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.forwardBtn = new Telerik.WinControls.UI.RadButton();
             this.backBtn = new Telerik.WinControls.UI.RadButton();
             this.searchContainer = new Telerik.WinControls.UI.RadPanel();
@@ -84,30 +84,30 @@ namespace Bakumium.WebFolder
             this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI Semilight", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.yeniPəncərəToolStripMenuItem});
+            this.menyularToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(1142, 5);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(89, 28);
             this.menuStrip1.TabIndex = 2;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // yeniPəncərəToolStripMenuItem
+            // menyularToolStripMenuItem
             // 
-            this.yeniPəncərəToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.yeniPəncərəToolStripMenuItem1,
+            this.menyularToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.yeniPəncərəToolStripMenuItem,
             this.açıqTemaToolStripMenuItem,
             this.qaranlıqModaKeçidEtToolStripMenuItem});
+            this.menyularToolStripMenuItem.Name = "menyularToolStripMenuItem";
+            this.menyularToolStripMenuItem.Size = new System.Drawing.Size(81, 24);
+            this.menyularToolStripMenuItem.Text = "Menyular";
+            this.menyularToolStripMenuItem.Click += new System.EventHandler(this.menyularToolStripMenuItem_Click);
+            // 
+            // yeniPəncərəToolStripMenuItem
+            // 
             this.yeniPəncərəToolStripMenuItem.Name = "yeniPəncərəToolStripMenuItem";
-            this.yeniPəncərəToolStripMenuItem.Size = new System.Drawing.Size(81, 24);
-            this.yeniPəncərəToolStripMenuItem.Text = "Menyular";
+            this.yeniPəncərəToolStripMenuItem.Size = new System.Drawing.Size(180, 24);
+            this.yeniPəncərəToolStripMenuItem.Text = "Yeni Pəncərə";
             this.yeniPəncərəToolStripMenuItem.Click += new System.EventHandler(this.yeniPəncərəToolStripMenuItem_Click);
-            // 
-            // yeniPəncərəToolStripMenuItem1
-            // 
-            this.yeniPəncərəToolStripMenuItem1.Name = "yeniPəncərəToolStripMenuItem1";
-            this.yeniPəncərəToolStripMenuItem1.Size = new System.Drawing.Size(180, 24);
-            this.yeniPəncərəToolStripMenuItem1.Text = "Yeni Pəncərə";
-            this.yeniPəncərəToolStripMenuItem1.Click += new System.EventHandler(this.yeniPəncərəToolStripMenuItem1_Click);
             // 
             // forwardBtn
             // 
@@ -207,8 +207,8 @@ namespace Bakumium.WebFolder
 
         #endregion
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem menyularToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem yeniPəncərəToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem yeniPəncərəToolStripMenuItem1;
         private RadButton backBtn;
         private RadPanel searchContainer;
         private Telerik.WinControls.Themes.Windows11Theme windows11Theme1;

@@ -135,11 +135,11 @@ namespace Bakumium.WebFolder
             }
         }
 
-        private void yeniPəncərəToolStripMenuItem_Click(object sender, EventArgs e)
+        private void menyularToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
 
-        private void yeniPəncərəToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void yeniPəncərəToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Bakumium p = new Bakumium();
             p.Show();
