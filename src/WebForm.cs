@@ -120,8 +120,7 @@ namespace Bakumium.WebFolder
                 {
                     if (q.Contains("."))
                     {
-                        var url = new UriBuilder(q).Uri;
-                        bakumiumWebView.Source = url;
+                        bakumiumWebView.Source = new UriBuilder(q).Uri;
                     }
                     else
                     {
@@ -141,8 +140,7 @@ namespace Bakumium.WebFolder
 
         private void yeniPəncərəToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Bakumium p = new Bakumium();
-            p.Show();
+            new Bakumium().Show();
 
         }
         private void backBtn_Click(object sender, EventArgs e)
